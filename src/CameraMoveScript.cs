@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CameraMoveScript : MonoBehaviour
+{
+	public static int playerPoints;
+}
